@@ -49,14 +49,17 @@ namespace Talnonex.ConversionUtility.DataTypes
     /// </summary>
     public static class DCURegistryItems
     {
-        public const string Key = @"HKEY_CURRENT_USER\Software\Talnonex\ConversionUtility";
+        /// <summary>
+        /// The conversion utility's key under HKEY_CURRENT_USER.
+        /// </summary>
+        public const string Key = @"Software\Talnonex\ConversionUtility";
 
         /// <summary>
         /// The storage area that imports go to; empty when none is set.
         /// </summary>
         public static string DCUImportStorage
         {
-            get { return Registry.GetValue(Key, "ImportStorage", null) as string ?? string.Empty; }
+            get { return Registry.GetValue(@"HKEY_CURRENT_USER\" + Key, "ImportStorage", null) as string ?? string.Empty; }
         }
     }
 }

@@ -34,12 +34,11 @@ namespace Talnonex.Options
 
         /// <summary>
         /// Keeps the option controls' values as defaults, then shows the values stored under
-        /// HKEY_CURRENT_USER\Software\Talnonex\ConversionUtility\converter\index\options name.
+        /// the conversion utility's key, under the converter, the index and the options name.
         /// </summary>
         public void ReadValues()
         {
-            string path = string.Join(@"\", @"Software\Talnonex\ConversionUtility",
-                PluginTypeDll.ConverterName, PluginTypeDll.Index, optionsName);
+            string path = string.Join(@"\", DCURegistryItems.Key, PluginTypeDll.ConverterName, PluginTypeDll.Index, optionsName);
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(path))
             {
                 foreach (Control control in OptionControls(this))
