@@ -22,8 +22,7 @@ namespace IGES_Wrapper
         {
             // A new options control is built on every call, so each caller gets fresh values read
             // from storage.
-            GUIConvertOptions OptionsForm = new GUIConvertOptions(this.PluginTypeDll);
-            return OptionsForm.OptionsForm;
+            return new GUIConvertOptions(this.PluginTypeDll).OptionsForm;
         }
 
         /// <summary>
