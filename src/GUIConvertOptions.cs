@@ -128,7 +128,7 @@ namespace IGES_Wrapper
         {
             // A rule table is required; an empty box fails validation.
             bool allowEmtpyString = false;
-            FormValidator.ValidateRuleTableInput(this.RuleTable, this.errorProviderIges, e, allowEmtpyString, default(ConvertDirection), true);
+            FormValidator.ValidateRuleTableInput(this.RuleTable, this.errorProviderIges, e, allowEmtpyString, ConvertDirection.Import, true);
         }
         #endregion
     }
